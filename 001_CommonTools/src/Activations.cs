@@ -166,11 +166,11 @@ namespace Common.Tools
             if (ClientList == null)
                 ClientList = new List<ActvdClient>();
 
-            CurrentClient = ClientList.Find(x => x.ClientId == GetMBId());
+            CurrentClient = ClientList.Find(x => x.ClientId == Tools.GetAnakartId());
 
             if (CurrentClient == null)
             {
-                CurrentClient = new ActvdClient() { ClientId = GetMBId() };
+                CurrentClient = new ActvdClient() { ClientId = Tools.GetAnakartId() };
                 ClientList.Add(CurrentClient);
                 Params.ClientData =Tools.BinarySerialize(ClientList);
             }

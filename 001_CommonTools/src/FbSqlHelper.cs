@@ -171,6 +171,8 @@ namespace Common.Tools
                 if (!Baglan())
                     return dt;
                 FbCommand fbComm = new FbCommand(Sorgu, Cnn);
+                foreach (FbParameter item in Parameters)
+                    fbComm.Parameters.Add(item);
                 using (FbDataReader reader = fbComm.ExecuteReader())
                 {
                     dt.Load(reader);
@@ -183,6 +185,7 @@ namespace Common.Tools
             }
             finally
             {
+                Parameters.Clear();
                 Cnn.Close();
             }
 

@@ -726,6 +726,7 @@ namespace Common.Tools
         {
             SetDefaultAppCulture();
             YaziciListRefresh();
+            SqlLiteHelper.TabloKontrol();
             SetParams();
             Activations.SetClientData();
         }
@@ -992,21 +993,21 @@ namespace Common.Tools
             var dt = SqlBase.GetDataTable($"select * from {typeof(T).Name.Replace("Model", "")} where Id={id}");
             if (dt.Rows.Count == 0) return default;
             var obj = Activator.CreateInstance(typeof(T));
-            dt.Rows[0].xToClass(obj);
+            dt.Rows[0].ToClass(obj);
             return (T)obj;
         }
         public static T SingleOrDefault()
         {
-            var dt = SqlBase.GetDataTable($"select top 1 * from {typeof(T).Name.Replace("Model", "")}");
+            var dt = SqlBase.GetDataTable($"select * from {typeof(T).Name.Replace("Model", "")} limit 1");
             if (dt.Rows.Count == 0) return default;
             var obj = Activator.CreateInstance(typeof(T));
-            dt.Rows[0].xToClass(obj);
+            dt.Rows[0].ToClass(obj);
             return (T)obj;
         }
         public static System.Collections.Generic.List<T> SelectAll()
         {
             var dt = SqlBase.GetDataTable($"select * from {typeof(T).Name.Replace("Model", "")}");
-            return dt.xToList<T>();
+            return dt.ToList<T>();
         }
 
         public static System.Collections.Generic.List<T> SelectAll(Predicate<T> match)

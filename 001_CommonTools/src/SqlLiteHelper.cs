@@ -207,8 +207,22 @@ namespace Common.Tools
                                                           + "{1}", tablo, kriter)));
 
         }
+        /// <summary>
+        /// Creates DATA.db's tables on a new machine; Params.GetValue adds the other Params columns
+        /// itself when they are first read.
+        /// </summary>
         public static void TabloKontrol()
         {
+            IslemiYap("CREATE TABLE IF NOT EXISTS Params (Id INTEGER PRIMARY KEY AUTOINCREMENT, KayitTarihi DATETIME, FirmaAdi TEXT)");
+            IslemiYap("CREATE TABLE IF NOT EXISTS FormAyar (Id INTEGER PRIMARY KEY AUTOINCREMENT, Islem TEXT, FormAdi TEXT, SabitYazici TEXT, AltBilgi TEXT, DirekYazdir BOOLEAN, Kopya INTEGER)");
+            IslemiYap("CREATE TABLE IF NOT EXISTS SayimLog (Id INTEGER PRIMARY KEY AUTOINCREMENT, Tarih TEXT, UrunId INTEGER, Barkod TEXT, Miktar DOUBLE, DeviceId TEXT, LogRef TEXT)");
+            // The shelf-label print reads this row (RaporIslemleri.Yazdir("Raf Etiketi")).
+            ParametreEkle("@p0", "Raf Etiketi");
+            ParametreEkle("@p1", "RafEtiketi");
+            ParametreEkle("@p2", 0);
+            ParametreEkle("@p3", 1);
+            IslemiYap("INSERT INTO FormAyar (Islem, FormAdi, SabitYazici, AltBilgi, DirekYazdir, Kopya) SELECT @p0, @p1, '', '', @p2, @p3"
+                      + " WHERE NOT EXISTS (SELECT 1 FROM FormAyar WHERE Islem=@p0)");
         }
     }
 }

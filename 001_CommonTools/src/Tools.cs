@@ -22,7 +22,7 @@ namespace Common.Tools
 
             try
             {
-                IBarcodeWriter barcodewriter = new BarcodeWriter
+                BarcodeWriter barcodewriter = new BarcodeWriter
                 {
                     Format = BarcodeFormat.QR_CODE,
                     Options = new ZXing.QrCode.QrCodeEncodingOptions

@@ -19,6 +19,9 @@ namespace Common.Tools
             LogoPrm = 64,
             Sms = 128,
             Genel = 256,
+            Behaviours = 512,
+            Admin = 1024,
+            Database = 2048,
         }
 
         public event EventHandler Kaydedildi;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Common.Tools;
-using MarketSatis.Common;
 using OkcIntegrations.Entity;
 
 namespace MarketSatis

@@ -221,18 +221,6 @@ namespace OkcIntegrations.Entity
         public decimal RafMiktari { get; set; }
     }
 
-    public enum OdemeTipleri
-    {
-        Nakit       =   0,
-        Kredi       =   1,
-        Kart        =   2,
-        Uluslar     =   3,
-        Multi       =   4,
-        Bono        =   5,
-        Cek         =   6,
-        KrediKarti  =   7
-    }
-
     public class Odeme
     {
         public Odeme(int odemeTipi, decimal tutar)
