@@ -213,7 +213,8 @@ namespace Common.Tools
         /// </summary>
         public static void TabloKontrol()
         {
-            IslemiYap("CREATE TABLE IF NOT EXISTS Params (Id INTEGER PRIMARY KEY AUTOINCREMENT, KayitTarihi DATETIME, FirmaAdi TEXT)");
+            // ClientData is declared here because GetDBType gives TEXT for byte[], which reads back as text.
+            IslemiYap("CREATE TABLE IF NOT EXISTS Params (Id INTEGER PRIMARY KEY AUTOINCREMENT, KayitTarihi DATETIME, FirmaAdi TEXT, ClientData BLOB)");
             IslemiYap("CREATE TABLE IF NOT EXISTS FormAyar (Id INTEGER PRIMARY KEY AUTOINCREMENT, Islem TEXT, FormAdi TEXT, SabitYazici TEXT, AltBilgi TEXT, DirekYazdir BOOLEAN, Kopya INTEGER)");
             IslemiYap("CREATE TABLE IF NOT EXISTS SayimLog (Id INTEGER PRIMARY KEY AUTOINCREMENT, Tarih TEXT, UrunId INTEGER, Barkod TEXT, Miktar DOUBLE, DeviceId TEXT, LogRef TEXT)");
             // The shelf-label print reads this row (RaporIslemleri.Yazdir("Raf Etiketi")).

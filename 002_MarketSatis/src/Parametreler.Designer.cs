@@ -45,6 +45,7 @@ namespace MarketSatis
             Name = "Parametreler";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Parametreler";
+            Shown += new EventHandler(Parametreler_Shown);
             ResumeLayout(false);
         }
     }

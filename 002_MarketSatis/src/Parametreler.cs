@@ -14,6 +14,12 @@ namespace MarketSatis
             InitializeComponent();
         }
 
+        private void Parametreler_Shown(object sender, EventArgs e)
+        {
+            // The settings fill only groups that are visible, which they are once the form shows.
+            UcAyarlar.OrtakIslemiUygula(2);
+        }
+
         private void UcAyarlar_Kaydedildi(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;

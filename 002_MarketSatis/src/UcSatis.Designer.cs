@@ -31,6 +31,11 @@ namespace MarketSatis
         private Button BtnSepet2;
         private Button BtnSepet3;
         private DataGridView DgSepet;
+        private DataGridViewTextBoxColumn DgColSatirNo;
+        private DataGridViewTextBoxColumn DgColUrunAdi;
+        private DataGridViewTextBoxColumn DgColMiktar;
+        private DataGridViewTextBoxColumn DgColFiyat;
+        private DataGridViewTextBoxColumn DgColTutar;
         private Label LblToplam;
         private Button BtnNakit;
         private Button BtnKrediKarti;
@@ -49,6 +54,13 @@ namespace MarketSatis
             BtnSepet2 = new Button();
             BtnSepet3 = new Button();
             DgSepet = new DataGridView();
+            DgColSatirNo = new DataGridViewTextBoxColumn { Name = "DgColSatirNo", DataPropertyName = "SatirNo", HeaderText = "Sıra", Width = 50 };
+            DgColUrunAdi = new DataGridViewTextBoxColumn { Name = "DgColUrunAdi", DataPropertyName = "UrunAdi", HeaderText = "Ürün Adı", Width = 250 };
+            DgColMiktar = new DataGridViewTextBoxColumn { Name = "DgColMiktar", DataPropertyName = "Miktar", HeaderText = "Miktar", Width = 80 };
+            DgColFiyat = new DataGridViewTextBoxColumn { Name = "DgColFiyat", DataPropertyName = "Fiyat", HeaderText = "Fiyat", Width = 100 };
+            DgColTutar = new DataGridViewTextBoxColumn { Name = "DgColTutar", DataPropertyName = "Tutar", HeaderText = "Tutar", Width = 100 };
+            DgColFiyat.DefaultCellStyle.Format = "N2";
+            DgColTutar.DefaultCellStyle.Format = "N2";
             LblToplam = new Label();
             BtnNakit = new Button();
             BtnKrediKarti = new Button();
@@ -156,6 +168,8 @@ namespace MarketSatis
             DgSepet.AllowUserToAddRows = false;
             DgSepet.AllowUserToDeleteRows = false;
             DgSepet.AllowUserToResizeRows = false;
+            DgSepet.AutoGenerateColumns = false;
+            DgSepet.Columns.AddRange(new DataGridViewColumn[] { DgColSatirNo, DgColUrunAdi, DgColMiktar, DgColFiyat, DgColTutar });
             DgSepet.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             DgSepet.BackgroundColor = Color.Khaki;
             DgSepet.ColumnHeadersHeight = 30;

@@ -146,18 +146,6 @@ namespace MarketSatis
         {
             DgSepet.DataSource = null;
             DgSepet.DataSource = new BindingList<SatisKalemi>(AktifSepet.KalemListesi());
-            foreach (DataGridViewColumn col in DgSepet.Columns) col.Visible = false;
-            string[,] kolonlar = { { "SatirNo", "Sıra" }, { "UrunAdi", "Ürün Adı" }, { "Miktar", "Miktar" }, { "Fiyat", "Fiyat" }, { "Tutar", "Tutar" } };
-            for (int i = 0; i < kolonlar.GetLength(0); i++)
-            {
-                var col = DgSepet.Columns[kolonlar[i, 0]];
-                col.Visible = true;
-                col.HeaderText = kolonlar[i, 1];
-                col.DisplayIndex = i;
-            }
-            DgSepet.Columns["UrunAdi"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            DgSepet.Columns["Fiyat"].DefaultCellStyle.Format = "N2";
-            DgSepet.Columns["Tutar"].DefaultCellStyle.Format = "N2";
             DgSepet.ClearSelection();
             LblToplam.Text = AktifSepet.SatisToplami.ToString("N2");
         }
