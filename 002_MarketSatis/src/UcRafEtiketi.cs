@@ -337,7 +337,7 @@ namespace MarketSatis
             if (DgBaskiList.RowCount == 0) return;
             if (DgBaskiList.SelectedRows.Count == 0) return;
 
-            DgBaskiList.SelectedRows[0].Cells["Mensei"].Value = CmbIller.Text;
+            DgBaskiList.SelectedRows[0].Cells["DgColMensei"].Value = CmbIller.Text;
         }
 
         private void BtnTipTemizle_Click(object sender, EventArgs e)
