@@ -1,0 +1,49 @@
+using System.Windows.Forms;
+using Common.Tools;
+using Xunit;
+
+namespace MarketSatis.Tests
+{
+    public class BaslangicTests
+    {
+        public BaslangicTests()
+        {
+            TestOrtam.Hazirla();
+        }
+
+        [Fact]
+        public void YeniMakinedeVeriTablolariVeRafEtiketiKaydiOlusur()
+        {
+            Assert.Equal("FİRMA ADI YAZINIZ", Params.FirmaAdi);
+            var formAyar = SqlLiteHelper.DataTablosu("select * from FormAyar where Islem='Raf Etiketi'");
+            Assert.Equal("RafEtiketi", formAyar.Rows[0]["FormAdi"]);
+            // A second start finds the tables and the row, and the activation data reads back.
+            SqlLiteHelper.TabloKontrol();
+            Params.SetParams();
+            Activations.ClientList = null;
+            Activations.SetClientData();
+            Assert.Equal(1, SqlLiteHelper.KayitSayisi("FormAyar", ""));
+            Assert.Single(Activations.ClientList);
+        }
+
+        [Fact]
+        public void AktivasyonKutusuYanlisKoduReddeder()
+        {
+            Assert.False(Activations.IsActivated);
+            using (var kapatici = new DialogKapatici { Cevap = DialogResult.Cancel })
+            {
+                DialogResult tiklamaSonucu = DialogResult.Abort;
+                kapatici.Once = frm =>
+                {
+                    if (!(frm is ActivationBox)) return;
+                    TestOrtam.Alan<TextBox>(frm, "TxtActKey").Text = "1234-5678";
+                    TestOrtam.Alan<Button>(frm, "BtnOk").PerformClick();
+                    tiklamaSonucu = frm.DialogResult;
+                };
+                Assert.Equal(DialogResult.Cancel, ActivationBox.Showw());
+                Assert.Equal(DialogResult.None, tiklamaSonucu);
+            }
+            Assert.False(Activations.IsActivated);
+        }
+    }
+}
