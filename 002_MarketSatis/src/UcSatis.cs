@@ -209,6 +209,8 @@ namespace MarketSatis
             {
                 var okc = OkcBaglanti.GetOkc();
                 if (okc == null) throw new Exception("Yazarkasa tipi seçilmemiş!");
+                // A lost link is dropped here, so the printer is connected again.
+                okc.ConnectionCheck();
                 if (!okc.Started) okc.Connect();
                 if (okc.FisYazdir(sepet)) return true;
                 MsgBoxEx.ShowOKErr(okc.LastError);

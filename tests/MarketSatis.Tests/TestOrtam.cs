@@ -96,8 +96,17 @@ namespace MarketSatis.Tests
         {
             var frm = new MainForm();
             frm.Show();
-            Application.DoEvents();
+            for (int i = 0; i < 100 && frm.SeciliUiForm == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             return frm;
+        }
+
+        public static void Tikla(Control ekran, string dugme)
+        {
+            Alan<Button>(ekran, dugme).PerformClick();
         }
 
         public static int FbSayi(string sorgu)
