@@ -421,7 +421,6 @@ namespace MarketSatis
             // 
             this.BtnBaskiKaydet.BackgroundImage = global::MarketSatis.Properties.Resources.save3;
             this.BtnBaskiKaydet.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.BtnBaskiKaydet.Enabled = false;
             this.BtnBaskiKaydet.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.BtnBaskiKaydet.Location = new System.Drawing.Point(228, 8);
             this.BtnBaskiKaydet.Name = "BtnBaskiKaydet";
