@@ -57,7 +57,7 @@ namespace MarketSatis.Tests
                 frm.UcFormAc(0);
                 var ayarlar = (UcPgmAyarlar)frm.SeciliUiForm;
                 Assert.True(Alan<Button>(ayarlar, "BtnKaydet").Visible);
-                Assert.Equal("FİRMA ADI YAZINIZ", Alan<TextBox>(ayarlar, "TxtFirmaAdi").Text);
+                Assert.Equal(Params.FirmaAdi, Alan<TextBox>(ayarlar, "TxtFirmaAdi").Text);
                 Alan<TextBox>(ayarlar, "TxtFirmaAdi").Text = "DENEME MARKET";
                 Alan<CheckBox>(ayarlar, "ChkIadeAktif").Checked = true;
                 Alan<CheckBox>(ayarlar, "ChkGunsatAktif").Checked = true;

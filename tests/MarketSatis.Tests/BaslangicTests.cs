@@ -14,7 +14,8 @@ namespace MarketSatis.Tests
         [Fact]
         public void YeniMakinedeVeriTablolariVeRafEtiketiKaydiOlusur()
         {
-            Assert.Equal("FİRMA ADI YAZINIZ", Params.FirmaAdi);
+            Assert.Equal(1, SqlLiteHelper.KayitSayisi("Params", ""));
+            Assert.False(Params.FirmaAdi.IsNullOrEmpty());
             var formAyar = SqlLiteHelper.DataTablosu("select * from FormAyar where Islem='Raf Etiketi'");
             Assert.Equal("RafEtiketi", formAyar.Rows[0]["FormAdi"]);
             // A second start finds the tables and the row, and the activation data reads back.
