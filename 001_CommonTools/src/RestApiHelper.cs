@@ -25,7 +25,7 @@ namespace Common.Tools
         private RestApiHelper(string baseUrl)
         {
             this.baseUrl = baseUrl;
-            client = new RestClient(baseUrl) { Timeout = 5000 };
+            client = new RestClient(baseUrl) { Timeout = 5000, ReadWriteTimeout = 5000 };
         }
 
         public static RestApiHelper GetBaseApiInstance()
