@@ -27,6 +27,29 @@ namespace MarketSatis.Tests
             Assert.Single(Activations.ClientList);
         }
 
+        public class SayimLogModel : RepositoryBase<SayimLogModel>
+        {
+            public string Tarih { get; set; }
+            public int UrunId { get; set; }
+            public string Barkod { get; set; }
+            public double Miktar { get; set; }
+            public string DeviceId { get; set; }
+            public string LogRef { get; set; }
+        }
+
+        [Fact]
+        public void DepoSinifiSqliteTablosunaYazarOkur()
+        {
+            var log = new SayimLogModel { Tarih = "2026-12-14", UrunId = 7, Barkod = "X7", Miktar = 1.5, DeviceId = "EL", LogRef = "R7" };
+            Assert.False(log.Insert().HasError);
+            Assert.NotNull(SayimLogModel.SingleOrDefault());
+            var okunan = SayimLogModel.Select(log.Id);
+            Assert.Equal("X7", okunan.Barkod);
+            Assert.Equal(1.5, okunan.Miktar);
+            Assert.Contains(SayimLogModel.SelectAll(), x => x.LogRef == "R7");
+            Assert.False(SayimLogModel.Delete(log.Id).HasError);
+        }
+
         [Fact]
         public void AktivasyonKutusuYanlisKoduReddeder()
         {
