@@ -144,7 +144,7 @@ namespace Common.Tools
                     dic.Add(col.ColumnName.Trim(), row[col]);
                 list.Add(dic);
             }
-            return null;
+            return Tools.JsonSerialize(list);
         }
         public static string ToJsonString(this DataTable dt)
         {
@@ -153,7 +153,18 @@ namespace Common.Tools
 
         public static string ToXmlString(this DataTable dt)
         {
-            return null;
+            // WriteXml refuses a table without a name, so such a table is written as a named copy.
+            DataTable tablo = dt;
+            if (tablo.TableName.Length == 0)
+            {
+                tablo = dt.Copy();
+                tablo.TableName = "Table";
+            }
+            using (var sw = new StringWriter())
+            {
+                tablo.WriteXml(sw);
+                return sw.ToString();
+            }
         }
         /// <summary>
         /// Grid dan Excell e aktarır

@@ -32,12 +32,28 @@ namespace Common.Tools
         }
     }
 
+    /// <summary>
+    /// user32 where it exists; where it can't be called (Mono on Linux) the calls do nothing.
+    /// </summary>
     public static class WinApis
     {
-        [DllImport("user32.dll")]
-        public static extern bool ReleaseCapture();
+        [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
+        private static extern bool User32ReleaseCapture();
 
-        [DllImport("user32.dll")]
-        public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern int User32SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+
+        // EntryPointNotFoundException and DllNotFoundException are both TypeLoadExceptions.
+        public static bool ReleaseCapture()
+        {
+            try { return User32ReleaseCapture(); }
+            catch (TypeLoadException) { return false; }
+        }
+
+        public static int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam)
+        {
+            try { return User32SendMessage(hWnd, msg, wParam, lParam); }
+            catch (TypeLoadException) { return 0; }
+        }
     }
 }

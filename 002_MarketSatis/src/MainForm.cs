@@ -83,6 +83,9 @@ namespace MarketSatis
             suf.Tag = index;
             suf.Dock = DockStyle.Fill;
             UcFormList.Add(suf);
+            // Handles exist before the screen gets its parent, so the grid setup its ParentChanged
+            // does holds (Mono's DataGridView rebinds, dropping it, when its handle is created).
+            suf.CreateControl();
             PanelMain.Controls.Add(suf);
         }
 

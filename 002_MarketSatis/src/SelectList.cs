@@ -10,7 +10,7 @@ namespace MarketSatis
     /// </summary>
     public class SelectList : Form
     {
-        private readonly ListBox LstUrunler = new ListBox { Dock = DockStyle.Fill, Font = new Font("Microsoft Sans Serif", 11.25f) };
+        private readonly ListBox LstUrunler = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true, Font = new Font("Microsoft Sans Serif", 11.25f) };
 
         private SelectList()
         {

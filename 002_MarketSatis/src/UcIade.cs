@@ -207,11 +207,11 @@ namespace MarketSatis
 
                 FbSqlHelper.ParametreEkle("@p0", kalem.UrunKodu);
                 FbSqlHelper.ParametreEkle("@p1", kalem.Miktar);
-                // Shelf stock drops by the returned quantity. The in-memory copy is adjusted only
-                // when the product is in UrunList.
-                FbSqlHelper.IslemiYap("UPDATE EMTIA SET RAF_MIK=RAF_MIK-@p1 WHERE S_KODU=@p0");
+                // Returned goods go back on the shelf, so shelf stock rises by the returned
+                // quantity. The in-memory copy is adjusted only when the product is in UrunList.
+                FbSqlHelper.IslemiYap("UPDATE EMTIA SET RAF_MIK=RAF_MIK+@p1 WHERE S_KODU=@p0");
                 Urun urun5 = UrunList.Find(X => X.UrunKodu == kalem.UrunKodu);
-                if (urun5!=null)  urun5.RafMiktari -=kalem.Miktar;
+                if (urun5!=null)  urun5.RafMiktari +=kalem.Miktar;
             }
         }
 
@@ -336,6 +336,7 @@ namespace MarketSatis
                 kalem=new IadeKalemi(urun)
                 {
                     Miktar = iadeIstenilenMiktar <= decimal.Zero ? 1 : iadeIstenilenMiktar,
+                    SatirNo = IadeKalemListesi.Count + 1,
                 };
                 IadeKalemListesi.Add(kalem);
             }

@@ -160,18 +160,21 @@ namespace MarketSatis
             // 
             // DgClmnTarih
             // 
+            this.DgClmnTarih.DataPropertyName = "Tarih";
             this.DgClmnTarih.HeaderText = "Tarih";
             this.DgClmnTarih.Name = "DgClmnTarih";
             this.DgClmnTarih.ReadOnly = true;
             // 
             // DgClmnBarkod
             // 
+            this.DgClmnBarkod.DataPropertyName = "Barkod";
             this.DgClmnBarkod.HeaderText = "Barkod";
             this.DgClmnBarkod.Name = "DgClmnBarkod";
             this.DgClmnBarkod.ReadOnly = true;
             // 
             // DgClmnMiktar
             // 
+            this.DgClmnMiktar.DataPropertyName = "Miktar";
             this.DgClmnMiktar.HeaderText = "Miktar";
             this.DgClmnMiktar.Name = "DgClmnMiktar";
             this.DgClmnMiktar.ReadOnly = true;

@@ -144,9 +144,29 @@ namespace MarketSatis
 
         }
 
+        /// <summary>
+        /// The counted quantities become the shelf stock: the counts of one barcode (from every
+        /// handheld) are summed into RAF_MIK of its product, and the applied rows leave SayimLog.
+        /// </summary>
         private void BtnIadeOnay_Click(object sender, EventArgs e)
         {
-           
+            DataTable dt = SqlLiteHelper.DataTablosu("select Barkod, sum(Miktar) as Miktar from SayimLog group by Barkod");
+            if (dt.Rows.Count == 0) return;
+            foreach (DataRow row in dt.Rows)
+            {
+                UrunBarkodu urunBarkodu = UcSatis.UrunBarkodList.Find(x => x.Barkod == row["Barkod"].ToString());
+                if (urunBarkodu == null) continue;
+                decimal miktar = row["Miktar"].ToDecimal();
+                FbSqlHelper.ParametreEkle("@p0", urunBarkodu.StokKodu);
+                FbSqlHelper.ParametreEkle("@p1", miktar);
+                FbSqlHelper.IslemiYap("UPDATE EMTIA SET RAF_MIK=@p1 WHERE S_KODU=@p0");
+                Urun urun = UcSatis.UrunList.Find(x => x.UrunKodu == urunBarkodu.StokKodu);
+                if (urun != null) urun.RafMiktari = miktar;
+                SqlLiteHelper.ParametreEkle("@p0", urunBarkodu.Barkod);
+                SqlLiteHelper.IslemiYap("delete from SayimLog where Barkod=@p0");
+            }
+            Listele();
+            MsgBoxEx.ShowAutoClose("İşlem Tamamlandı!", false);
         }
         private void UcSayim_ParentChanged(object sender, EventArgs e)
         {

@@ -39,6 +39,7 @@ namespace HuginDevice
         static int fisNo;
         static decimal fisToplam, odenen;
         static readonly List<string> odemeler = new List<string>();
+        static readonly SortedDictionary<int, decimal> fisKisimToplam = new SortedDictionary<int, decimal>();
         static bool odemeVar;
 
         // Day totals since the last Z report
@@ -188,7 +189,7 @@ namespace HuginDevice
             if (kisim < 1 || miktar <= 0 || fiyat < 0) return Cevap(Hata.GecersizParametre);
             decimal tutar = Math.Round(miktar * fiyat, 2);
             fisToplam += tutar;
-            kisimToplam[kisim] = (kisimToplam.TryGetValue(kisim, out var t) ? t : 0) + tutar;
+            fisKisimToplam[kisim] = (fisKisimToplam.TryGetValue(kisim, out var t) ? t : 0) + tutar;
             Yaz(ad.PadRight(28) + Tutar(tutar));
             Yaz("  " + miktar.ToString("0.###", Inv) + " x " + Tutar(fiyat) + "  KISIM " + kisim);
             return Cevap(Hata.Yok, fisToplam);
@@ -238,6 +239,9 @@ namespace HuginDevice
                 if (p[0] == "NAKİT") { tutar -= Math.Min(tutar, ustu); ustu = 0; }
                 odemeToplam[p[0]] = (odemeToplam.TryGetValue(p[0], out var t) ? t : 0) + tutar;
             }
+            // Department totals, like the day total, count closed receipts only.
+            foreach (var k in fisKisimToplam)
+                kisimToplam[k.Key] = (kisimToplam.TryGetValue(k.Key, out var t) ? t : 0) + k.Value;
             gunFisAdedi++;
             gunToplam += fisToplam;
             Yaz("MALİ FİŞ SONU");
@@ -250,6 +254,7 @@ namespace HuginDevice
             durum = Durum.Bos;
             fisToplam = odenen = 0;
             odemeler.Clear();
+            fisKisimToplam.Clear();
             odemeVar = false;
         }
 

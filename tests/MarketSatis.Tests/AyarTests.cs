@@ -82,6 +82,10 @@ namespace MarketSatis.Tests
                 var frm = AnaForm();
                 frm.UcFormAc(8);
                 var tanitim = (UcTanitimlar)frm.SeciliUiForm;
+                // The screen's own column setup holds once it is on the form: no passwords shown.
+                var ilkListe = Alan<DataGridView>(tanitim, "DgListe");
+                Assert.False(ilkListe.Columns["SIFRE"].Visible);
+                Assert.Equal("Kodu", ilkListe.Columns["KAS_KODU"].HeaderText);
                 frm.OrtakIslemCagir(0);
                 Assert.Contains("Kasiyer Kodu ve Adı Yazınız", kapatici.Hepsi);
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using Common.Tools;
 using Xunit;
@@ -48,6 +50,38 @@ namespace MarketSatis.Tests
             Assert.Equal(1.5, okunan.Miktar);
             Assert.Contains(SayimLogModel.SelectAll(), x => x.LogRef == "R7");
             Assert.False(SayimLogModel.Delete(log.Id).HasError);
+        }
+
+        [Fact]
+        public void UstCubugaTiklamakAnaFormuKapatmaz()
+        {
+            using (new DialogKapatici())
+            {
+                var frm = TestOrtam.AnaForm();
+                var panelUst = TestOrtam.Alan<Panel>(frm, "PanelUst");
+                TestOrtam.Cagir(frm, "PanelUst_MouseDown", panelUst, new MouseEventArgs(MouseButtons.Left, 1, 300, 10, 0));
+                Application.DoEvents();
+                Assert.True(frm.Visible);
+                Assert.False(frm.IsDisposed);
+                frm.Hide();
+            }
+        }
+
+        [Fact]
+        public void TabloXmlVeJsonOlarakIkiSatiriDaVerir()
+        {
+            var tablo = new DataTable();
+            tablo.Columns.Add("Barkod");
+            tablo.Columns.Add("Miktar", typeof(int));
+            tablo.Rows.Add("8690000000011", 5);
+            tablo.Rows.Add("8690000000028", 2);
+            string xml = tablo.ToXmlString();
+            Assert.Contains("<Barkod>8690000000011</Barkod>", xml);
+            Assert.Contains("<Miktar>2</Miktar>", xml);
+            var satirlar = Tools.JsonDeSerialize<List<Dictionary<string, object>>>(tablo.ToJsonString2());
+            Assert.Equal(2, satirlar.Count);
+            Assert.Equal("8690000000028", satirlar[1]["Barkod"]);
+            Assert.Equal(5L, satirlar[0]["Miktar"]);
         }
 
         [Fact]

@@ -70,5 +70,35 @@ namespace MarketSatis.Tests
                 ParamYaz("WebApiAktif", 0);
             }
         }
+
+        [Fact]
+        public void SayimOnayiSayilanToplamlariRafMiktariYaparKayitlariSiler()
+        {
+            SqlLiteHelper.IslemiYap("delete from SayimLog");
+            foreach (var sayim in new[] { ("8690000000011", 5), ("8690000000011", 3), ("8690000000035", 2) })
+            {
+                SqlLiteHelper.ParametreEkle("@p0", sayim.Item1);
+                SqlLiteHelper.ParametreEkle("@p1", sayim.Item2);
+                SqlLiteHelper.IslemiYap("insert into SayimLog (Tarih, UrunId, Barkod, Miktar, DeviceId, LogRef) values ('2026-12-14', 0, @p0, @p1, 'EL-1', '')");
+            }
+            using (var kapatici = new DialogKapatici())
+            {
+                var frm = AnaForm();
+                frm.UcFormAc(6);
+                var ekran = (UcSayim)frm.SeciliUiForm;
+                frm.OrtakIslemCagir(2);
+                var liste = Alan<DataGridView>(ekran, "DgListe");
+                Assert.Equal("8690000000011", liste.Rows[0].Cells["DgClmnBarkod"].Value);
+                Assert.Equal(5.0, liste.Rows[0].Cells["DgClmnMiktar"].Value);
+
+                Tikla(ekran, "BtnSayimOnay");
+                Assert.Equal(8m, FbSqlHelper.SonucDon("select RAF_MIK from EMTIA where S_KODU='U001'").ToDecimal());
+                Assert.Equal(2m, FbSqlHelper.SonucDon("select RAF_MIK from EMTIA where S_KODU='U003'").ToDecimal());
+                Assert.Equal(0, SqlLiteHelper.KayitSayisi("SayimLog", ""));
+                Assert.Equal(0, liste.RowCount);
+                Assert.Contains("İşlem Tamamlandı", kapatici.Hepsi);
+                frm.Hide();
+            }
+        }
     }
 }
