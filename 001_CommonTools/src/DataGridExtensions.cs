@@ -12,7 +12,8 @@ namespace Common.Tools
         {   if (DgView.DataSource != null & !visibleonly)
             {
                 if (DgView.DataSource is DataTable) (DgView.DataSource as DataTable).ExtrackToExcellFile(filename);
-                if (DgView.DataSource is DataView) (DgView.DataSource as DataView).Table.ExtrackToExcellFile(filename);
+                else if (DgView.DataSource is DataView) (DgView.DataSource as DataView).ToTable().ExtrackToExcellFile(filename);
+                else DgView.RowsToDataTable(visibleonly).ExtrackToExcellFile(filename);
             }
             else DgView.RowsToDataTable(visibleonly).ExtrackToExcellFile(filename);
 

@@ -107,13 +107,13 @@ namespace Common.Tools
                     {
                         if (j < ds.Tables[0].Columns.Count - 1)
                         {
-                            // Every value is written as a quoted string via ToString, with no
-                            // escaping of quotes or backslashes inside names or values.
-                            JsonString.Append("\"" + ds.Tables[0].Columns[j].ColumnName.ToString() + "\":\"" + ds.Tables[0].Rows[i][j].ToString() + "\",");
+                            // Every value is written as a quoted string via ToString; JsonConvert
+                            // escapes quotes and backslashes inside names and values.
+                            JsonString.Append(Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Columns[j].ColumnName) + ":" + Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Rows[i][j].ToString()) + ",");
                         }
                         else if (j == ds.Tables[0].Columns.Count - 1)//最后一个元素后不加，
                         {
-                            JsonString.Append("\"" + ds.Tables[0].Columns[j].ColumnName.ToString() + "\":\"" + ds.Tables[0].Rows[i][j].ToString() + "\"");
+                            JsonString.Append(Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Columns[j].ColumnName) + ":" + Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Rows[i][j].ToString()));
                         }
                     }
                     if (i == ds.Tables[0].Rows.Count - 1)

@@ -65,8 +65,11 @@ namespace Common.Tools
                 Cnn = new FbConnection(string.Format("User ID={0};Password={1};Database={2}:{3};Charset=NONE;"
                                     , Params.FbUserId, Params.FbUserPwd, Params.FbServer, Path.Combine(Params.FbDbPath, Params.FbDbName)));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // The old connection's settings must not stand in for the new ones.
+                LastError = ex.Message;
+                Cnn = new FbConnection();
             }
         }
 
@@ -148,6 +151,7 @@ namespace Common.Tools
             sonuc = IslemiYap(Sorgu);
             Id = KayitId;
             KayitId = null;
+            IdDon = false;
 
             return sonuc;
         }
@@ -170,17 +174,19 @@ namespace Common.Tools
             {
                 if (!Baglan())
                     return dt;
-                FbCommand fbComm = new FbCommand(Sorgu, Cnn);
-                foreach (FbParameter item in Parameters)
-                    fbComm.Parameters.Add(item);
-                using (FbDataReader reader = fbComm.ExecuteReader())
+                using (FbCommand fbComm = new FbCommand(Sorgu, Cnn))
                 {
-                    dt.Load(reader);
+                    foreach (FbParameter item in Parameters)
+                        fbComm.Parameters.Add(item);
+                    using (FbDataReader reader = fbComm.ExecuteReader())
+                    {
+                        dt.Load(reader);
+                    }
                 }
             }
             catch (FbException hata)
             {
-                string.Format("Hata! " + hata.Message);
+                MessageBox.Show("Hata! " + hata.Message);
 
             }
             finally
@@ -211,7 +217,7 @@ namespace Common.Tools
 
                 string sorgu ="SELECT\tRID,PRODUCTNAME,ACCCODE,ERPCODE,NUMBER,VATRATE FROM\tPRODUCTS;";
 
-                FbCommand fbComm = new FbCommand(sorgu, Cnn);
+                using (FbCommand fbComm = new FbCommand(sorgu, Cnn))
                 using (FbDataReader reader = fbComm.ExecuteReader())
                 {
                     dt.Load(reader);
@@ -219,7 +225,7 @@ namespace Common.Tools
             }
             catch (FbException hata)
             {
-                string.Format("Hata! " + hata.Message);
+                MessageBox.Show("Hata! " + hata.Message);
 
             }
             finally
@@ -256,7 +262,7 @@ namespace Common.Tools
             }
             catch (FbException hata)
             {
-                string.Format("Hata! " + hata.Message);
+                MessageBox.Show("Hata! " + hata.Message);
             }
             finally
             {

@@ -9,8 +9,6 @@ namespace Common.Tools
 { 
     public class MsgBoxEx
     {
-        private static System.Threading.Timer Tmr;
-
 
         /// <summary>
         /// Gönderilen input tpye e göre TextboxÖzellikleriönayarlanır
@@ -21,7 +19,7 @@ namespace Common.Tools
             InputTypes inputType = InputTypes.None)
         {
             Form form = new Form();
-            TextBox txtInput = new TextBox();
+            TextBox txtInput = new TextBox { Text = inputText };
                 FlowLayoutPanel bottomPanele = new FlowLayoutPanel();
             Label label = new Label();
             Button okButton = new Button();
@@ -85,6 +83,8 @@ namespace Common.Tools
 
             form.ShowDialog();
             inputText = txtInput.Text;
+            label.Font.Dispose();
+            form.Dispose();
 
             return form.DialogResult;
         }
@@ -120,11 +120,13 @@ namespace Common.Tools
             label.Dock = DockStyle.Fill;
 
             form.Controls.Add(label);
-            Tmr = new System.Threading.Timer(Tmr_Tick, form, timeout, 0);
-            SystemSounds.Asterisk.Play();
+            var tmr = new System.Threading.Timer(Tmr_Tick, form, timeout, 0);
             if (playasterixbip)
                 SystemSounds.Asterisk.Play();
             form.ShowDialog();
+            tmr.Dispose();
+            label.Font.Dispose();
+            form.Dispose();
         }
 
         public static void ShowAutoClose(string text, bool playasterixbip = false)
@@ -193,7 +195,6 @@ namespace Common.Tools
 
         private static void Tmr_Tick(object obj)
         {
-            Tmr.Dispose();
             if (obj is Form)
             {
                 if (((Form)obj).InvokeRequired)

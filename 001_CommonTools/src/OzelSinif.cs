@@ -100,7 +100,7 @@ namespace Common.Tools
         {
             var md5 = System.Security.Cryptography.MD5.Create();
 
-            byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(text);
+            byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(text);
             byte[] hash = md5.ComputeHash(inputBytes);
             StringBuilder sb = new StringBuilder();
 
@@ -196,7 +196,7 @@ namespace Common.Tools
             int[] TcNoAray = new int[TcNo.Length];
             int tek, cift, T1;
             for (int i = 0; i < TcNo.Length; i++)
-                TcNoAray[i] = Convert.ToInt32(TcNo[i] + "");
+                if (!int.TryParse(TcNo[i] + "", out TcNoAray[i])) return false;
             if (TcNoAray[0] == 0) return false;
             tek = TcNoAray[0] + TcNoAray[2] + TcNoAray[4] + TcNoAray[6] + TcNoAray[8];
             cift = TcNoAray[1] + TcNoAray[3] + TcNoAray[5] + TcNoAray[7];
@@ -271,7 +271,7 @@ namespace Common.Tools
             if (string.IsNullOrEmpty(value))
                 return 0;
             double d;
-            double.TryParse(value.Replace(",", ".").Trim(), Params.NumStyle, Params.AppCurrentCulture, out d);
+            double.TryParse((value.Contains(".") ? value : value.Replace(",", ".")).Trim(), Params.NumStyle, Params.AppCurrentCulture, out d);
             return d;
         }
         public static double ToDouble(this object value)
@@ -316,7 +316,7 @@ namespace Common.Tools
         public static string GetString(this Byte[] bytes)
         {
             char[] chars = new char[bytes.Length / sizeof(char)];
-            Buffer.BlockCopy(bytes, 0, chars, 0, bytes.Length);
+            Buffer.BlockCopy(bytes, 0, chars, 0, chars.Length * sizeof(char));
             return new string(chars);
         }
         public static string ToSqlDateTime(this DateTime date)
@@ -417,11 +417,15 @@ namespace Common.Tools
 
         public static bool YoneticiSifresiDogru()
         {
+            string sifre = null;
             if (AdminPass.IsNullOrEmpty())
             {
-                AdminPass = "masterkey";
+                // No admin password yet: the first one typed becomes it.
+                MsgBoxEx.ShowInputBox("Yeni Yönetici Şifresi Belirleyiniz", "Admin Şifresi", ref sifre, InputTypes.Password);
+                if (sifre.IsNullOrEmpty()) return false;
+                AdminPass = sifre.Trim();
+                return true;
             }
-            string sifre = null;
             MsgBoxEx.ShowInputBox("Yönetici Şifresi Giriniz", "Admin Şifresi", ref sifre, InputTypes.Password);
             if (sifre.Trim() != AdminPass)
             {
@@ -579,7 +583,7 @@ namespace Common.Tools
         }
         public static string[] FirmaMesaileri
         {
-            get { return GetValue<string>("MesaiSaatleri").Split(','); }
+            get { return (GetValue<string>("MesaiSaatleri") ?? "").Split(','); }
         }
         public static string KayitTarihi
         {
@@ -824,7 +828,7 @@ namespace Common.Tools
             }
             catch
             {
-                MsgBoxEx.ShowAutoClose($"{formAdi} için bir rapor tanım kaydı bulunamadı!", false);
+                MsgBoxEx.ShowAutoClose($"{islem} için bir rapor tanım kaydı bulunamadı!", false);
                 return false;
             }
         }

@@ -179,7 +179,8 @@ namespace Common.Tools
         }
         public static int GetLastId()
         {
-            return (int)SonucDon("SELECT @@IDENTITY;");
+            // The connection the last insert ran on stays open, and it knows that row's id.
+            return Convert.ToInt32(Cnn.LastInsertRowId);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Common.Tools
             b = new SqlConnectionStringBuilder()
             {
                 DataSource = Params.MsSqlSrvName.IsNullOrEmpty() ? "(local)" : Params.MsSqlSrvName,
-                InitialCatalog = Params.MsSqlErpDbName.IsNullOrEmpty() ? "(local)" : Params.MsSqlErpDbName
+                InitialCatalog = Params.MsSqlErpDbName.IsNullOrEmpty() ? "" : Params.MsSqlErpDbName
             };
             if (Params.MsSqlSecurity)
             {

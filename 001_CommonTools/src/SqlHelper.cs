@@ -194,7 +194,7 @@ namespace Common.Tools
             finally
             {
                 Cnn.Close();
-
+                Parameters.Clear();
             }
             return true;
         }
@@ -267,21 +267,24 @@ namespace Common.Tools
             {
                 Baglan();
                 // Execute the command;
-                SqlDataReader rdr = komut.ExecuteReader();
-                if (rdr.HasRows)
+                // Closing the reader closes the connection too.
+                using (SqlDataReader rdr = komut.ExecuteReader(CommandBehavior.CloseConnection))
                 {
-                    // Always call Read before accessing data.
-                    while (rdr.Read())
+                    if (rdr.HasRows)
                     {
-                        object i = rdr.GetSqlValue(0);
-                        object s = rdr.GetSqlValue(1);
+                        // Always call Read before accessing data.
+                        while (rdr.Read())
+                        {
+                            object i = rdr.GetSqlValue(0);
+                            object s = rdr.GetSqlValue(1);
+                        }
                     }
+                    else
+                    {
+                        MessageBox.Show("No rows found.");
+                    }
+                    rdr.Close();
                 }
-                else
-                {
-                    MessageBox.Show("No rows found.");
-                }
-                rdr.Close();
             }
         }
 
@@ -320,7 +323,7 @@ namespace Common.Tools
 
                 using (SqlDataAdapter adapter = new SqlDataAdapter(sorgu, Cnn))
                 {
-                    adapter.Fill(set, StartRecord, MaxRecord, "");
+                    adapter.Fill(set, StartRecord, MaxRecord, "Table");
                     table = set.Tables[0];
                 }
             }

@@ -14,6 +14,7 @@ namespace Common.Tools
         private static Collection<SQLiteParameter> Parameters = new Collection<SQLiteParameter>();
         private static string KayitId = null;
         private static bool IdDon = false;
+        private static long SonEklenenId;
         private static bool Baglan()
         {
             if (Cnn.State == ConnectionState.Open) Cnn.Close();
@@ -69,6 +70,8 @@ namespace Common.Tools
                 {
                     foreach (SQLiteParameter param in Parameters) cmd.Parameters.Add(param);
                     cmd.ExecuteNonQuery();
+                    // The connection closes below, and last_insert_rowid goes with it.
+                    SonEklenenId = Cnn.LastInsertRowId;
                     if (IdDon)
                     {
                         cmd.CommandText = "SELECT last_insert_rowid()";
@@ -135,7 +138,7 @@ namespace Common.Tools
             {
                 try
                 {
-                    p.DbType = (DbType)tc.ConvertFrom(type.Name);
+                    p.DbType = type == typeof(byte[]) ? DbType.Binary : (DbType)tc.ConvertFrom(type.Name);
                 }
                 catch
                 {
@@ -182,7 +185,7 @@ namespace Common.Tools
         }
         public static int GetLastId()
         {
-            return Convert.ToInt32(SonucDon("SELECT last_insert_rowid()"));
+            return Convert.ToInt32(SonEklenenId);
         }
         public static void ComboDoldur(ComboBox CmbBox, string Tablo, string Kolon)
         {
@@ -213,7 +216,6 @@ namespace Common.Tools
         /// </summary>
         public static void TabloKontrol()
         {
-            // ClientData is declared here because GetDBType gives TEXT for byte[], which reads back as text.
             IslemiYap("CREATE TABLE IF NOT EXISTS Params (Id INTEGER PRIMARY KEY AUTOINCREMENT, KayitTarihi DATETIME, FirmaAdi TEXT, ClientData BLOB)");
             IslemiYap("CREATE TABLE IF NOT EXISTS FormAyar (Id INTEGER PRIMARY KEY AUTOINCREMENT, Islem TEXT, FormAdi TEXT, SabitYazici TEXT, AltBilgi TEXT, DirekYazdir BOOLEAN, Kopya INTEGER)");
             IslemiYap("CREATE TABLE IF NOT EXISTS SayimLog (Id INTEGER PRIMARY KEY AUTOINCREMENT, Tarih TEXT, UrunId INTEGER, Barkod TEXT, Miktar DOUBLE, DeviceId TEXT, LogRef TEXT)");

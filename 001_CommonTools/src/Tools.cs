@@ -36,9 +36,12 @@ namespace Common.Tools
                 };
 
 
-                Bitmap BitmapSurface = new Bitmap(barcodewriter.Write(value));
+                using (Bitmap yazilan = barcodewriter.Write(value))
+                {
+                    Bitmap BitmapSurface = new Bitmap(yazilan);
 
-                return BitmapSurface;
+                    return BitmapSurface;
+                }
             }
             catch
             {

@@ -56,8 +56,10 @@ namespace Common.Tools
 
         public void Sifirla()
         {
+            // An unchanged zero skips Formatla, so the flag is cleared here as well.
             Formatted = true;
             DoubleValue = 0;
+            Formatted = false;
         }
 
         public double DoubleValue

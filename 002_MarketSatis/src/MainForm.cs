@@ -33,6 +33,8 @@ namespace MarketSatis
             // Clearing first keeps at most one screen in the panel, which SeciliUiForm relies on.
             // A refused check below returns after this, so the panel is left empty.
             PanelMain.Controls.Clear();
+            // A screen opened before is shown again (its ParentChanged refreshes it); the checks
+            // below still run each time.
             Control suf = UcFormList.Find(x => (int)x.Tag == index);
             // index comes from the Tag of the side-menu controls and is expected to be 0 through
             // 8.
@@ -41,10 +43,10 @@ namespace MarketSatis
                 case 0:
                     // Settings open only after the admin password check passes.
                     if (!Params.YoneticiSifresiDogru()) return;
-                    suf = new UcPgmAyarlar(UcPgmAyarlar.ParameterGroups.Behaviours | UcPgmAyarlar.ParameterGroups.Admin |UcPgmAyarlar.ParameterGroups.Database);
+                    suf = suf ?? new UcPgmAyarlar(UcPgmAyarlar.ParameterGroups.Behaviours | UcPgmAyarlar.ParameterGroups.Admin |UcPgmAyarlar.ParameterGroups.Database);
                     break;
                 case 1:
-                     suf = new UcHakkinda();
+                     suf = suf ?? new UcHakkinda();
                     break;
                 case 2:
                     suf = UcSatis.Instance;
@@ -55,10 +57,10 @@ namespace MarketSatis
                         MsgBoxEx.ShowAutoClose("Yetki isteyiniz!", false);
                         return;
                     }
-                     suf = new UcIade();
+                     suf = suf ?? new UcIade();
                     break;
                 case 4:
-                    suf = new UcHarcama();
+                    suf = suf ?? new UcHarcama();
                     break;
                 case 5:
                     if (!Params.GunsatAktif)
@@ -67,22 +69,22 @@ namespace MarketSatis
                         return;
                     }
 
-                    suf = new UcGunsat();
+                    suf = suf ?? new UcGunsat();
                     break;
                 case 6:
-                    suf = new UcSayim();
+                    suf = suf ?? new UcSayim();
                     break;
                 case 7:
-                    suf = new UcRafEtiketi();
+                    suf = suf ?? new UcRafEtiketi();
                     break;
                 case 8:
-                    suf = new UcTanitimlar();
+                    suf = suf ?? new UcTanitimlar();
                     break;
             }
        
             suf.Tag = index;
             suf.Dock = DockStyle.Fill;
-            UcFormList.Add(suf);
+            if (!UcFormList.Contains(suf)) UcFormList.Add(suf);
             // Handles exist before the screen gets its parent, so the grid setup its ParentChanged
             // does holds (Mono's DataGridView rebinds, dropping it, when its handle is created).
             suf.CreateControl();

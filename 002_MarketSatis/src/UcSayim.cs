@@ -86,6 +86,7 @@ namespace MarketSatis
             var kroot = new { Adres = Params.ApiUrl, Firma = Params.FirmaID };
             var jkroot = Tools.JsonSerialize(kroot);
             var qrImage = Tools.CreateQrCode(jkroot, 150);
+            PcrQrCode.Image?.Dispose();
             PcrQrCode.Image = qrImage;
             // Overwrites the same file in the startup folder each time the control is shown.
             PcrQrCode.Image.Save(Path.Combine(Application.StartupPath, "mironqr.png"), ImageFormat.Png);
@@ -138,9 +139,9 @@ namespace MarketSatis
 
             var api = RestApiHelper.GetBaseApiInstance();
             WebApiResponse rtrn = api.PostWithRequestBody("urunlist", list);
-            rtrn = api.PostWithRequestBody("urungruplist", ulist);
+            if (rtrn.HataKodu == 0) rtrn = api.PostWithRequestBody("urungruplist", ulist);
 
-            if (rtrn.HataKodu > 0) { }
+            if (rtrn.HataKodu > 0) { MsgBoxEx.ShowAutoClose(rtrn.HataMsg, false); }
 
         }
 

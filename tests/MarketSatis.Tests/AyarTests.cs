@@ -42,18 +42,26 @@ namespace MarketSatis.Tests
         {
             using (var kapatici = new DialogKapatici())
             {
+                // A new machine has no admin password: the first one typed becomes it, and no
+                // built-in one is let in after that.
+                ParamYaz("AdminPass", null);
                 var frm = AnaForm();
-                string sifre = "yanlis";
+                string sifre = "1907";
                 kapatici.Once = dlg =>
                 {
                     var kutu = dlg.Controls.OfType<TextBox>().FirstOrDefault();
                     if (dlg.Text == "Admin Şifresi" && kutu != null) kutu.Text = sifre;
                 };
                 frm.UcFormAc(0);
+                Assert.IsType<UcPgmAyarlar>(frm.SeciliUiForm);
+                Assert.Equal("1907", Params.AdminPass);
+
+                sifre = "masterkey";
+                frm.UcFormAc(0);
                 Assert.Null(frm.SeciliUiForm);
                 Assert.Contains("Hatalı Şifre", kapatici.Hepsi);
 
-                sifre = "masterkey";
+                sifre = "1907";
                 frm.UcFormAc(0);
                 var ayarlar = (UcPgmAyarlar)frm.SeciliUiForm;
                 Assert.True(Alan<Button>(ayarlar, "BtnKaydet").Visible);
@@ -98,8 +106,9 @@ namespace MarketSatis.Tests
                 SatisTests.SatisEkrani(frm, "T1", "77");
                 Assert.Equal("T1", UcSatis.Kasiyer.Kodu);
 
+                // The screen opened before comes back, with its list read again.
                 frm.UcFormAc(8);
-                tanitim = (UcTanitimlar)frm.SeciliUiForm;
+                Assert.Same(tanitim, frm.SeciliUiForm);
                 var liste = Alan<DataGridView>(tanitim, "DgListe");
                 foreach (DataGridViewRow row in liste.Rows)
                     row.Selected = (string)row.Cells["KAS_KODU"].Value == "T1";

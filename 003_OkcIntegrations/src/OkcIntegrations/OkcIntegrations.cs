@@ -375,14 +375,17 @@ namespace OkcIntegrations
         }
         public void Connect()
         {
+            // A connection still open from before is closed, not left behind.
+            Disconnect();
             conn = new TCPConnection(okcParams.TcpIp, okcParams.TcpPort);
 
             Connection.Open();
 
             if (!Connection.IsOpen) throw new Exception("Yazarkasa ile bağlantı sağlanamadı!");
 
-            // Pairing needs an open connection, so it has to follow Open.
-            MatchExDevice();
+            // Pairing needs an open connection, so it has to follow Open; a failed pairing closes it.
+            try { MatchExDevice(); }
+            catch { Disconnect(); throw; }
         }
         /// <summary>
         /// Always sends an empty JSON string; the satisfisi parameter is not used.
@@ -479,15 +482,14 @@ namespace OkcIntegrations
         public void FisIptal() { receipt.VoidReceipt(); }
         public void OdemeIptal(int acquierID, int batchNo, int siraNo) { receipt.VoidEFTPayment(acquierID, batchNo, siraNo);  }
         /// <summary>
-        /// The helper methods below discard the error text, so callers only get a bool and
-        /// LastError is left unchanged.
+        /// The helper methods below return false on an error and leave its text in LastError.
         /// </summary>
         public bool FisiBaslat()
         {
             int error = receipt.StartReceipt();
             if (error != 0)
             {
-                GetHuginError(error);
+                LastError = GetHuginError(error);
                 return false;
             }
             return true;
@@ -497,7 +499,7 @@ namespace OkcIntegrations
             int error = receipt.SaleItem(kalem);
             if (error > 0)
             {
-                GetHuginError(error);
+                LastError = GetHuginError(error);
                 return false;
             }
             return true;
@@ -511,7 +513,7 @@ namespace OkcIntegrations
                 error = receipt.Payment(odeme.Tutar, (int)odeme.OdemeTipi);
             if (error > 0)
             {
-                GetHuginError(error);
+                LastError = GetHuginError(error);
                 return false;
             }
             return true;
@@ -522,7 +524,7 @@ namespace OkcIntegrations
             int error = receipt.PrintAdjustment(ind);
             if (error > 0)
             {
-                GetHuginError(error);
+                LastError = GetHuginError(error);
                 return false;
             }
             return true;
@@ -532,7 +534,7 @@ namespace OkcIntegrations
             int error = receipt.FinishReceipt();
             if (error > 0)
             {
-                GetHuginError(error);
+                LastError = GetHuginError(error);
                 return false;
             }
             return true;
