@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 namespace Common.Tools
 {
     public static class DataTableExtensions
@@ -109,11 +110,11 @@ namespace Common.Tools
                         {
                             // Every value is written as a quoted string via ToString; JsonConvert
                             // escapes quotes and backslashes inside names and values.
-                            JsonString.Append(Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Columns[j].ColumnName) + ":" + Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Rows[i][j].ToString()) + ",");
+                            JsonString.Append(JsonConvert.ToString(ds.Tables[0].Columns[j].ColumnName) + ":" + JsonConvert.ToString(ds.Tables[0].Rows[i][j].ToString()) + ",");
                         }
                         else if (j == ds.Tables[0].Columns.Count - 1)//最后一个元素后不加，
                         {
-                            JsonString.Append(Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Columns[j].ColumnName) + ":" + Newtonsoft.Json.JsonConvert.ToString(ds.Tables[0].Rows[i][j].ToString()));
+                            JsonString.Append(JsonConvert.ToString(ds.Tables[0].Columns[j].ColumnName) + ":" + JsonConvert.ToString(ds.Tables[0].Rows[i][j].ToString()));
                         }
                     }
                     if (i == ds.Tables[0].Rows.Count - 1)

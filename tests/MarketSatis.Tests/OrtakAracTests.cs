@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -54,7 +55,7 @@ namespace MarketSatis.Tests
                 frm.Controls.Add(liste);
                 frm.Show();
                 Application.DoEvents();
-                string dosya = Path.Combine(Path.GetTempPath(), "liste-" + System.Guid.NewGuid().ToString("N"));
+                string dosya = Path.Combine(Path.GetTempPath(), "liste-" + Guid.NewGuid().ToString("N"));
                 liste.ExtrackToExcellFile(dosya);
                 Assert.Equal(new[] { "Barkod\t", "8690000000011\t" }, File.ReadAllLines(dosya + ".xls"));
             }
