@@ -27,7 +27,7 @@ namespace Common.Tools
             Leave += Txt_Leave;
             Enter += Txt_Enter;
             KeyPress += Txt_KeyPress;
-            KeyDown += TxtPara_KeyDown;
+            KeyDown += TxtMiktar_KeyDown;
             ValueChanged += TxtMiktar_ValueChanged;
             MaxLength = 30;
         }
@@ -118,7 +118,7 @@ namespace Common.Tools
             }
         }
 
-        private void TxtPara_KeyDown(object sender, KeyEventArgs e)
+        private void TxtMiktar_KeyDown(object sender, KeyEventArgs e)
         {
             KeyPresing = e.KeyCode == Keys.Delete;
         }

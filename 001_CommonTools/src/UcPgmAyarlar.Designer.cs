@@ -1237,7 +1237,7 @@ namespace Common.Tools
             this.Controls.Add(this.BtnKaydet);
             this.Name = "UcPgmAyarlar";
             this.Size = new System.Drawing.Size(774, 704);
-            this.ParentChanged += new System.EventHandler(this.UIxTanitimlar_ParentChanged);
+            this.ParentChanged += new System.EventHandler(this.UcPgmAyarlar_ParentChanged);
             this.GrupFormIslemleri.ResumeLayout(false);
             this.GrupFormIslemleri.PerformLayout();
             this.GrupFirmaBilgileri.ResumeLayout(false);

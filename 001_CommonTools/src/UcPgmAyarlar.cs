@@ -40,7 +40,7 @@ namespace Common.Tools
             GrupGenelAyar.Visible = !invisibles.HasFlag(ParameterGroups.Genel);
         }
 
-        private void UIxTanitimlar_ParentChanged(object sender, EventArgs e)
+        private void UcPgmAyarlar_ParentChanged(object sender, EventArgs e)
         {
             Doldur();
         }

@@ -119,7 +119,7 @@ namespace MarketSatis
             Controls.Add(GrupIslemAlan);
             Name = "UcGunsat";
             Size = new Size(895, 554);
-            ParentChanged += new EventHandler(UcIade_ParentChanged);
+            ParentChanged += new EventHandler(UcGunsat_ParentChanged);
             GrupIslemlerList.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)DgSepet).EndInit();
             ResumeLayout(false);

@@ -89,7 +89,7 @@ namespace MarketSatis
         /// <summary>
         /// This handler is wired to this control's ParentChanged in the designer file.
         /// </summary>
-        private void UcIade_ParentChanged(object sender, EventArgs e)
+        private void UcGunsat_ParentChanged(object sender, EventArgs e)
         {
             // It also fires on removal, when ParentForm is null, so nothing is loaded then.
             if (ParentForm is null)

@@ -436,7 +436,7 @@ namespace MarketSatis
             this.Name = "UcRafEtiketi";
             this.Padding = new System.Windows.Forms.Padding(6);
             this.Size = new System.Drawing.Size(911, 495);
-            this.ParentChanged += new System.EventHandler(this.UcTanitimlar_ParentChanged);
+            this.ParentChanged += new System.EventHandler(this.UcRafEtiketi_ParentChanged);
             ((System.ComponentModel.ISupportInitialize)(this.DgBaskiList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DgStokList)).EndInit();
             this.GrupAraBul.ResumeLayout(false);

@@ -44,7 +44,7 @@ namespace MarketSatis
             }
         }
 
-        private void UcTanitimlar_ParentChanged(object sender, EventArgs e)
+        private void UcRafEtiketi_ParentChanged(object sender, EventArgs e)
         {
             // ParentChanged also fires when the control is taken off a form, and loading is
             // skipped then.

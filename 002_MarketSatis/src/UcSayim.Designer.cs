@@ -151,7 +151,7 @@ namespace MarketSatis
             this.BtnSayimOnay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtnSayimOnay.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.BtnSayimOnay.UseVisualStyleBackColor = false;
-            this.BtnSayimOnay.Click += new System.EventHandler(this.BtnIadeOnay_Click);
+            this.BtnSayimOnay.Click += new System.EventHandler(this.BtnSayimOnay_Click);
             // 
             // TmrRefresh
             // 

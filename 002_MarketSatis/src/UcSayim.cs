@@ -149,7 +149,7 @@ namespace MarketSatis
         /// The counted quantities become the shelf stock: the counts of one barcode (from every
         /// handheld) are summed into RAF_MIK of its product, and the applied rows leave SayimLog.
         /// </summary>
-        private void BtnIadeOnay_Click(object sender, EventArgs e)
+        private void BtnSayimOnay_Click(object sender, EventArgs e)
         {
             DataTable dt = SqlLiteHelper.DataTablosu("select Barkod, sum(Miktar) as Miktar from SayimLog group by Barkod");
             if (dt.Rows.Count == 0) return;
