@@ -8,14 +8,14 @@ namespace Common.Tools
     public static class DataGridExtensions
     {
          
-        public static void ExtrackToExcellFile(this DataGridView DgView,string filename, bool visibleonly = false)
+        public static void ExtractToExcelFile(this DataGridView DgView,string filename, bool visibleonly = false)
         {   if (DgView.DataSource != null & !visibleonly)
             {
-                if (DgView.DataSource is DataTable) (DgView.DataSource as DataTable).ExtrackToExcellFile(filename);
-                else if (DgView.DataSource is DataView) (DgView.DataSource as DataView).ToTable().ExtrackToExcellFile(filename);
-                else DgView.RowsToDataTable(visibleonly).ExtrackToExcellFile(filename);
+                if (DgView.DataSource is DataTable) (DgView.DataSource as DataTable).ExtractToExcelFile(filename);
+                else if (DgView.DataSource is DataView) (DgView.DataSource as DataView).ToTable().ExtractToExcelFile(filename);
+                else DgView.RowsToDataTable(visibleonly).ExtractToExcelFile(filename);
             }
-            else DgView.RowsToDataTable(visibleonly).ExtrackToExcellFile(filename);
+            else DgView.RowsToDataTable(visibleonly).ExtractToExcelFile(filename);
 
         }
         public static void PanoyaKopyala(this DataGridView DgView)

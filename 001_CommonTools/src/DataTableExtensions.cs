@@ -168,11 +168,11 @@ namespace Common.Tools
             }
         }
         /// <summary>
-        /// Grid dan Excell e aktarır
+        /// Grid dan Excel e aktarır
         /// </summary>
         /// <param name="dt"></param>
         /// <param name="filename"></param>
-        public static void ExtrackToExcellFile(this DataTable dt, string filename)
+        public static void ExtractToExcelFile(this DataTable dt, string filename)
         {
             // Creating the file first truncates any existing one, because the writer below opens
             // with FileMode.Open and would otherwise overwrite in place, leaving old tail bytes.
@@ -183,15 +183,15 @@ namespace Common.Tools
             using (StreamWriter sw = new StreamWriter(new FileStream(filename + ".xls", FileMode.Open), System.Text.Encoding.UTF8))
             {
                 string egri = "";
-                int colColount = dt.Columns.Count;
+                int colCount = dt.Columns.Count;
 
-                for (int colIndex = 0; colIndex < colColount; colIndex++)
+                for (int colIndex = 0; colIndex < colCount; colIndex++)
                     egri += dt.Columns[colIndex].ColumnName.ToNullableString() + "\t";
                 sw.WriteLine(egri);
                 for (int rowIndex = 0; rowIndex < dt.Rows.Count; rowIndex++)
                 {
                     egri = "";
-                    for (int colIndex = 0; colIndex < colColount; colIndex++)
+                    for (int colIndex = 0; colIndex < colCount; colIndex++)
                         egri += dt.Rows[rowIndex][colIndex].ToNullableString().Replace("\r", " ").Replace("\n", " ").Replace("\t", " ") + "\t";
                     sw.WriteLine(egri);
                 }
@@ -203,22 +203,22 @@ namespace Common.Tools
             string result = "";
             string egri = "";
             string satir = "";
-            int colColount = dt.Columns.Count;
+            int colCount = dt.Columns.Count;
 
-            for (int colIndex = 0; colIndex < colColount; colIndex++)
+            for (int colIndex = 0; colIndex < colCount; colIndex++)
                 egri += dt.Columns[colIndex].ColumnName.ToNullableString() + "\t";
             result += egri + Environment.NewLine;
             for (int rowIndex = 0; rowIndex < dt.Rows.Count; rowIndex++)
             {
                 satir = "";
-                for (int colIndex = 0; colIndex < colColount; colIndex++)
+                for (int colIndex = 0; colIndex < colCount; colIndex++)
                     satir += dt.Rows[rowIndex][colIndex].ToNullableString().Replace("\r", " ").Replace("\n", " ").Replace("\t", " ") + "\t";
                 result += satir + Environment.NewLine;
             }
             return result;
         }
 
-        public static DataRow FirsrOrDefaulRow(this DataTable dt)
+        public static DataRow FirstOrDefaultRow(this DataTable dt)
         {
             // Any failure, including an empty table, yields a new detached row with the table's
             // schema, not null.

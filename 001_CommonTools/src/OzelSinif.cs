@@ -780,7 +780,7 @@ namespace Common.Tools
         }
         private bool direkyazdir;
         private string formAdi;
-        private static bool ZourunluOnizleme;
+        private static bool ZorunluOnizleme;
         public static bool FormTasarimModuAktif;
         public static RaporIslemleri RIslem
         {
@@ -878,7 +878,7 @@ namespace Common.Tools
                     FReport.Design();
                 else
                 {
-                    if (ZourunluOnizleme)
+                    if (ZorunluOnizleme)
                     {
                         FReport.Show(); return;
                     }
@@ -906,7 +906,7 @@ namespace Common.Tools
             {
                 FReport.Dictionary.ClearRegisteredData();
                 FReport.Clear();
-                ZourunluOnizleme = false;
+                ZorunluOnizleme = false;
                 Parametreler.Clear();
             }
         }
@@ -916,7 +916,7 @@ namespace Common.Tools
 
         public static void SetPreview()
         {
-            ZourunluOnizleme = true;
+            ZorunluOnizleme = true;
         }
     }
 

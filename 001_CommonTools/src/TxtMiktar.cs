@@ -15,7 +15,7 @@ namespace Common.Tools
         /// Set by an accepted key press or by Delete, and cleared after one parse, so TextChanged
         /// caused by code setting Text is ignored.
         /// </summary>
-        private bool KeyPresing = false;
+        private bool KeyPressing = false;
         private bool TextSelected = false;
 
         private double _value;
@@ -97,7 +97,7 @@ namespace Common.Tools
                     // Comma is turned into a dot; a second separator is refused so the text holds
                     // at most one.
                     if (Text.Contains(".")) e.Handled = true;
-                    else KeyPresing = true;
+                    else KeyPressing = true;
                     break;
                 case '\b':
                 case '0':
@@ -110,7 +110,7 @@ namespace Common.Tools
                 case '7':
                 case '8':
                 case '9':
-                    KeyPresing = true;
+                    KeyPressing = true;
                     break;
                 default:
                     e.Handled = true;
@@ -120,7 +120,7 @@ namespace Common.Tools
 
         private void TxtMiktar_KeyDown(object sender, KeyEventArgs e)
         {
-            KeyPresing = e.KeyCode == Keys.Delete;
+            KeyPressing = e.KeyCode == Keys.Delete;
         }
 
         private void Txt_Leave(object sender, EventArgs e)
@@ -146,7 +146,7 @@ namespace Common.Tools
 
         private void Txt_TextChanged(object sender, EventArgs e)
         {
-            if (!KeyPresing)
+            if (!KeyPressing)
                 return;
 
             if (TextSelected)
@@ -171,7 +171,7 @@ namespace Common.Tools
             }
             else DoubleValue = Text.ToDouble();
 
-            KeyPresing = false;
+            KeyPressing = false;
         }
     }
 }

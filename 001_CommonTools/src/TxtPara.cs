@@ -12,7 +12,7 @@ namespace Common.Tools
     {
         public event EventHandler ValueChanged;
         public event EventHandler ValueChangedWithKeyPress;
-        private bool KeyPresing = false;
+        private bool KeyPressing = false;
         private bool TextSelected = false;
 
         private double _value;
@@ -67,7 +67,7 @@ namespace Common.Tools
                 ValueChanged?.Invoke(this, new EventArgs());
 
                 // Raised only for changes from typing or Delete, not for changes set in code.
-                if (KeyPresing)
+                if (KeyPressing)
                     ValueChangedWithKeyPress?.Invoke(this, new EventArgs());
             }
         }
@@ -95,7 +95,7 @@ namespace Common.Tools
 
         private void TxtPara_KeyDown(object sender, KeyEventArgs e)
         {
-            KeyPresing = e.KeyCode == Keys.Delete;
+            KeyPressing = e.KeyCode == Keys.Delete;
         }
 
         private void Txt_KeyPress(object sender, KeyPressEventArgs e)
@@ -109,7 +109,7 @@ namespace Common.Tools
                     if (e.KeyChar == ',')
                         e.KeyChar = '.';
                     if (Text.Contains(".")) e.Handled = true;
-                    else KeyPresing = true;
+                    else KeyPressing = true;
                     break;
                 case '\b':
                 // Line feed is let through as well as Backspace and digits.
@@ -124,7 +124,7 @@ namespace Common.Tools
                 case '7':
                 case '8':
                 case '9':
-                    KeyPresing = true;
+                    KeyPressing = true;
                     break;
                 default:
                     e.Handled = true;
@@ -159,7 +159,7 @@ namespace Common.Tools
 
         private void Txt_TextChanged(object sender, EventArgs e)
         {
-            if (!KeyPresing)
+            if (!KeyPressing)
                 return;
 
             if (TextSelected)
@@ -180,7 +180,7 @@ namespace Common.Tools
                 DoubleValue = 0;
             }
             else DoubleValue = Text.ToDouble();
-            KeyPresing = false;
+            KeyPressing = false;
         }
 
     }

@@ -130,7 +130,7 @@ namespace MarketSatis
             Close();
         }
 
-        private void BtnMimized_Click(object sender, EventArgs e)
+        private void BtnMinimized_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Minimized;
         }
@@ -233,7 +233,7 @@ namespace MarketSatis
             this.BtnSil = new System.Windows.Forms.Button();
             this.BtnYeniKayit = new System.Windows.Forms.Button();
             this.BtnMaximized = new System.Windows.Forms.Button();
-            this.BtnMimized = new System.Windows.Forms.Button();
+            this.BtnMinimized = new System.Windows.Forms.Button();
             this.PanelMain = new System.Windows.Forms.Panel();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.PanelSol.SuspendLayout();
@@ -491,7 +491,7 @@ namespace MarketSatis
             this.PanelUst.Controls.Add(this.BtnSil);
             this.PanelUst.Controls.Add(this.BtnYeniKayit);
             this.PanelUst.Controls.Add(this.BtnMaximized);
-            this.PanelUst.Controls.Add(this.BtnMimized);
+            this.PanelUst.Controls.Add(this.BtnMinimized);
             this.PanelUst.Dock = System.Windows.Forms.DockStyle.Top;
             this.PanelUst.Location = new System.Drawing.Point(140, 0);
             this.PanelUst.Name = "PanelUst";
@@ -624,22 +624,22 @@ namespace MarketSatis
             this.BtnMaximized.UseVisualStyleBackColor = true;
             this.BtnMaximized.Click += new System.EventHandler(this.BtnMaximized_Click);
             // 
-            // BtnMimized
+            // BtnMinimized
             // 
-            this.BtnMimized.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BtnMimized.BackgroundImage = global::MarketSatis.Properties.Resources.eksi;
-            this.BtnMimized.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.BtnMimized.FlatAppearance.BorderSize = 0;
-            this.BtnMimized.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.BtnMimized.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BtnMimized.Location = new System.Drawing.Point(910, 8);
-            this.BtnMimized.Margin = new System.Windows.Forms.Padding(3, 3, 10, 3);
-            this.BtnMimized.Name = "BtnMimized";
-            this.BtnMimized.Size = new System.Drawing.Size(33, 34);
-            this.BtnMimized.TabIndex = 1;
-            this.toolTip1.SetToolTip(this.BtnMimized, "Uygulamayı Aşağı Al");
-            this.BtnMimized.UseVisualStyleBackColor = true;
-            this.BtnMimized.Click += new System.EventHandler(this.BtnMimized_Click);
+            this.BtnMinimized.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtnMinimized.BackgroundImage = global::MarketSatis.Properties.Resources.eksi;
+            this.BtnMinimized.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.BtnMinimized.FlatAppearance.BorderSize = 0;
+            this.BtnMinimized.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.BtnMinimized.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BtnMinimized.Location = new System.Drawing.Point(910, 8);
+            this.BtnMinimized.Margin = new System.Windows.Forms.Padding(3, 3, 10, 3);
+            this.BtnMinimized.Name = "BtnMinimized";
+            this.BtnMinimized.Size = new System.Drawing.Size(33, 34);
+            this.BtnMinimized.TabIndex = 1;
+            this.toolTip1.SetToolTip(this.BtnMinimized, "Uygulamayı Aşağı Al");
+            this.BtnMinimized.UseVisualStyleBackColor = true;
+            this.BtnMinimized.Click += new System.EventHandler(this.BtnMinimized_Click);
             // 
             // PanelMain
             // 
@@ -678,7 +678,7 @@ namespace MarketSatis
         private Button BtnYan1;
         private Panel PanelLogo;
         private Button BtnYan4;
-        private Button BtnMimized;
+        private Button BtnMinimized;
         private Panel PanelMain;
         private Button BtnPgmAyarlar;
         private Button BtnYardim;

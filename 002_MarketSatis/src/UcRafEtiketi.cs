@@ -178,16 +178,16 @@ namespace MarketSatis
                     // = 100.
                     aFiyat = Fiyat/(Convert.ToDouble(Params.MaliyetOrani)/100.0 + 1.0);
                 }
-                var menseii = CmbIller.Text;
+                var mensei = CmbIller.Text;
                 // With no origin picked, the origin comes from the saved print list row with the
                 // same code. If several rows match, the last one wins.
-                if (string.IsNullOrEmpty(menseii))
+                if (string.IsNullOrEmpty(mensei))
                 {
                     foreach (DataRow drBaskBul in DtBaskiListe.Rows)
                     {
                         if (drBaskBul[0].ToString() == drw.Cells[0].Value.ToString())
                         {
-                            menseii = drBaskBul["Mensei"].ToString();
+                            mensei = drBaskBul["Mensei"].ToString();
                         }
                     }
                 }
@@ -195,7 +195,7 @@ namespace MarketSatis
                 // columns: code, name, price, tax-inclusive price, cost, KDV, origin, local
                 // production.
                 DgBaskiList.Rows.Add(drw.Cells["S_KODU"].Value.ToString(), drw.Cells["S_ADI"].Value.ToString(),
-                    Fiyat, FiyatKdv, aFiyat, drw.Cells["KDV_ORANI"].Value.ToString(), menseii, "true");
+                    Fiyat, FiyatKdv, aFiyat, drw.Cells["KDV_ORANI"].Value.ToString(), mensei, "true");
 
                 DgBaskiList.ClearSelection();
             }
@@ -232,15 +232,15 @@ namespace MarketSatis
             // The old selection is cleared so that only the clicked row is added.
             DgStokList.ClearSelection();
             if (DgStokList.RowCount == 0) return;
-            DataGridView.HitTestInfo hiTest = DgStokList.HitTest(e.X, e.Y);
-            if (hiTest.RowIndex < 0)
+            DataGridView.HitTestInfo hitTest = DgStokList.HitTest(e.X, e.Y);
+            if (hitTest.RowIndex < 0)
             {
                 // Ekranın boşluğuna basıldığında kontrollerin resetlenmesi için
                 Temizle();
             }
             else
             {
-                DgStokList.Rows[hiTest.RowIndex].Selected = true;
+                DgStokList.Rows[hitTest.RowIndex].Selected = true;
                 AddToList();
             }
         }

@@ -56,7 +56,7 @@ namespace MarketSatis.Tests
                 frm.Show();
                 Application.DoEvents();
                 string dosya = Path.Combine(Path.GetTempPath(), "liste-" + Guid.NewGuid().ToString("N"));
-                liste.ExtrackToExcellFile(dosya);
+                liste.ExtractToExcelFile(dosya);
                 Assert.Equal(new[] { "Barkod\t", "8690000000011\t" }, File.ReadAllLines(dosya + ".xls"));
             }
         }
