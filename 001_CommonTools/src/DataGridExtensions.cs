@@ -48,10 +48,10 @@ namespace Common.Tools
                 // Column names lose every "DgCol" occurrence, so a grid column named "DgColAd"
                 // becomes table column "Ad"; two names that collapse to the same text make Add
                 // throw on the duplicate.
-                var bak = column.Name.Replace("DgCol", "");
+                var kolonAdi = column.Name.Replace("DgCol", "");
                 if (visibleonly & !column.Visible) continue;
-                if (column.ValueType == null) dt.Columns.Add(bak);
-                else dt.Columns.Add(bak, column.ValueType);
+                if (column.ValueType == null) dt.Columns.Add(kolonAdi);
+                else dt.Columns.Add(kolonAdi, column.ValueType);
 
             }
             // Add row values
@@ -81,10 +81,10 @@ namespace Common.Tools
             for (int i = 0; i < totalcolumnCount; ++i)
             {
                 column = dg.Columns[i];
-                var bak = column.Name.Replace("DgCol", "");
+                var kolonAdi = column.Name.Replace("DgCol", "");
                 if (visibleonly & !column.Visible) continue;
-                if (column.ValueType == null) dt.Columns.Add(bak);
-                else dt.Columns.Add(bak, column.ValueType);
+                if (column.ValueType == null) dt.Columns.Add(kolonAdi);
+                else dt.Columns.Add(kolonAdi, column.ValueType);
             }
 
             // SelectedRows holds only fully selected rows, in selection order rather than display

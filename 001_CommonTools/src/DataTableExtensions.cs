@@ -182,18 +182,18 @@ namespace Common.Tools
             // header included, ends with a trailing tab.
             using (StreamWriter sw = new StreamWriter(new FileStream(filename + ".xls", FileMode.Open), System.Text.Encoding.UTF8))
             {
-                string egri = "";
+                string satir = "";
                 int colCount = dt.Columns.Count;
 
                 for (int colIndex = 0; colIndex < colCount; colIndex++)
-                    egri += dt.Columns[colIndex].ColumnName.ToNullableString() + "\t";
-                sw.WriteLine(egri);
+                    satir += dt.Columns[colIndex].ColumnName.ToNullableString() + "\t";
+                sw.WriteLine(satir);
                 for (int rowIndex = 0; rowIndex < dt.Rows.Count; rowIndex++)
                 {
-                    egri = "";
+                    satir = "";
                     for (int colIndex = 0; colIndex < colCount; colIndex++)
-                        egri += dt.Rows[rowIndex][colIndex].ToNullableString().Replace("\r", " ").Replace("\n", " ").Replace("\t", " ") + "\t";
-                    sw.WriteLine(egri);
+                        satir += dt.Rows[rowIndex][colIndex].ToNullableString().Replace("\r", " ").Replace("\n", " ").Replace("\t", " ") + "\t";
+                    sw.WriteLine(satir);
                 }
             }
 
@@ -201,13 +201,13 @@ namespace Common.Tools
         public static string ToCsvString(this DataTable dt)
         {
             string result = "";
-            string egri = "";
+            string baslik = "";
             string satir = "";
             int colCount = dt.Columns.Count;
 
             for (int colIndex = 0; colIndex < colCount; colIndex++)
-                egri += dt.Columns[colIndex].ColumnName.ToNullableString() + "\t";
-            result += egri + Environment.NewLine;
+                baslik += dt.Columns[colIndex].ColumnName.ToNullableString() + "\t";
+            result += baslik + Environment.NewLine;
             for (int rowIndex = 0; rowIndex < dt.Rows.Count; rowIndex++)
             {
                 satir = "";

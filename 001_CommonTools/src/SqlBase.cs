@@ -132,7 +132,7 @@ namespace Common.Tools
         }
         public static SqlDbType GetConverted(Type type)
         {
-            Dictionary<Type, SqlDbType> xDbTypes = new Dictionary<Type, SqlDbType>
+            Dictionary<Type, SqlDbType> dbTypes = new Dictionary<Type, SqlDbType>
             {
                 [typeof(string)] = SqlDbType.VarChar,
                 [typeof(Int32)] = SqlDbType.Int,
@@ -143,15 +143,15 @@ namespace Common.Tools
                 [typeof(decimal)] = SqlDbType.Money,
                 [typeof(byte)] = SqlDbType.TinyInt
             };
-            return xDbTypes[type];
+            return dbTypes[type];
         }
         public static DataTable GetDataTable(string selectcmd)
         {
             System.Data.DataTable dt = new System.Data.DataTable();
-            using (SQLiteCommand xcmd = new SQLiteCommand(selectcmd, Cnn))
+            using (SQLiteCommand cmd = new SQLiteCommand(selectcmd, Cnn))
             {
                 Baglan();
-                using (System.Data.SQLite.SQLiteDataAdapter da = new System.Data.SQLite.SQLiteDataAdapter(xcmd))
+                using (System.Data.SQLite.SQLiteDataAdapter da = new System.Data.SQLite.SQLiteDataAdapter(cmd))
                 {
                     da.Fill(dt);
                 }

@@ -210,8 +210,8 @@ namespace MarketSatis
                 // Returned goods go back on the shelf, so shelf stock rises by the returned
                 // quantity. The in-memory copy is adjusted only when the product is in UrunList.
                 FbSqlHelper.IslemiYap("UPDATE EMTIA SET RAF_MIK=RAF_MIK+@p1 WHERE S_KODU=@p0");
-                Urun urun5 = UrunList.Find(X => X.UrunKodu == kalem.UrunKodu);
-                if (urun5!=null)  urun5.RafMiktari +=kalem.Miktar;
+                Urun urun = UrunList.Find(X => X.UrunKodu == kalem.UrunKodu);
+                if (urun!=null)  urun.RafMiktari +=kalem.Miktar;
             }
         }
 
@@ -221,10 +221,10 @@ namespace MarketSatis
             Activations.AktivasyonCountKontrol();
             foreach (IadeKalemi kalem in IadeKalemListesi)
             {
-                DataTable B = new DataTable();
+                DataTable satirlar = new DataTable();
                 for (int i = (int)kalem.Miktar; i > 0; i--)
                 {
-                    foreach (DataRow row in B.Rows)
+                    foreach (DataRow row in satirlar.Rows)
                     {
                         decimal rMiktar = row["MIKTARI"].ToDecimal();
                         if (rMiktar == decimal.Zero) continue;
@@ -262,10 +262,10 @@ namespace MarketSatis
             // first matching barcode attached.
             UrunList.Clear();
             FbSqlHelper.ParametreEkle("@p0", UcSatis.Kasiyer.Kodu);
-            DataView DB = FbSqlHelper.DataTablosu("select S_KODU,S_ADI from GUN_SAT where KAS_KODU=@p0 GROUP BY S_KODU,S_ADI").DefaultView; 
-            for (int i = 0; i < DB.Count; i++)
+            DataView satislar = FbSqlHelper.DataTablosu("select S_KODU,S_ADI from GUN_SAT where KAS_KODU=@p0 GROUP BY S_KODU,S_ADI").DefaultView; 
+            for (int i = 0; i < satislar.Count; i++)
             {
-                DataRowView row = DB[i];
+                DataRowView row = satislar[i];
                 Urun urun=new Urun()
                 {
                     UrunAdi = row["S_ADI"].ToNullableString(),
@@ -292,10 +292,10 @@ namespace MarketSatis
 
             FbSqlHelper.ParametreEkle("@p0", urun.UrunKodu);
             FbSqlHelper.ParametreEkle("@p1", UcSatis.Kasiyer.Kodu);
-            DataTable B = FbSqlHelper.DataTablosu("SELECT GUNSAT_NO,S_KODU,MIKTARI,ODEMETURU FROM GUN_SAT WHERE S_KODU=@p0 and KAS_KODU=@p1");
-            for (int i = 0; i < B.Rows.Count; i++)
+            DataTable satirlar = FbSqlHelper.DataTablosu("SELECT GUNSAT_NO,S_KODU,MIKTARI,ODEMETURU FROM GUN_SAT WHERE S_KODU=@p0 and KAS_KODU=@p1");
+            for (int i = 0; i < satirlar.Rows.Count; i++)
             {
-                DataRow row = B.Rows[i];
+                DataRow row = satirlar.Rows[i];
                 miktar = row["MIKTARI"].ToDecimal();
                 if (row["ODEMETURU"].ToString() == "I") silinmisMiktar = silinmisMiktar + miktar;
                 else satilanMiktar = satilanMiktar + miktar;
@@ -389,8 +389,8 @@ namespace MarketSatis
                 List<UrunBarkodu> barkodsonuc=UcSatis.UrunBarkodList.FindAll(x => x.Barkod == barkod);
                 if (barkodsonuc.Count>0)
                 {
-                    Urun urun5 = UcSatis.UrunList.Find(x => x.UrunKodu == barkodsonuc[0].StokKodu);
-                    if (urun5!=null)  IadeSepeteEkle(urun5);                    
+                    Urun urun = UcSatis.UrunList.Find(x => x.UrunKodu == barkodsonuc[0].StokKodu);
+                    if (urun!=null)  IadeSepeteEkle(urun);                    
                     // The Enter key is consumed only when the barcode is known, even if no product
                     // matches its stock code.
                     e.SuppressKeyPress = true;
