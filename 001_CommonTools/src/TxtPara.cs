@@ -76,14 +76,14 @@ namespace Common.Tools
         {
             get
             {
-                return ((object)_value).ToDecimal();
+                return _value.ToDecimal();
             }
             set
             {
                 // Compared and stored through conversion to double, so decimal digits past double
                 // precision can be lost.
-                if (value == ((object)_value).ToDecimal()) return;
-                _value = ((object)value).ToDouble();
+                if (value == _value.ToDecimal()) return;
+                _value = value.ToDouble();
                 ValueChanged?.Invoke(this, new EventArgs());
             }
         }

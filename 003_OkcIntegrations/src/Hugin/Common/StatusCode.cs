@@ -9,33 +9,33 @@ namespace Hugin.Common
     public enum StatusCode
     {
         [Description("Boş")]
-        ST_IDLE = (int)1,            // Bos
+        ST_IDLE = 1,            // Bos
         [Description("Satış")]
-        ST_SELLING = (int)2,         // Satis
+        ST_SELLING = 2,         // Satis
         [Description("Alttoplam Hesabı")]
-        ST_SUBTOTAL = (int)3,        // Alttoplam hesaplanması
+        ST_SUBTOTAL = 3,        // Alttoplam hesaplanması
         [Description("Ödeme")]
-        ST_PAYMENT = (int)4,         // Odeme
+        ST_PAYMENT = 4,         // Odeme
         [Description("Açık Fiş")]
-        ST_OPEN_SALE = (int)5,       // Acik fis
+        ST_OPEN_SALE = 5,       // Acik fis
         [Description("Fiş Basılma")]
-        ST_INFO_RCPT = (int)6,       // Bilgi fisi yazilmasi
+        ST_INFO_RCPT = 6,       // Bilgi fisi yazilmasi
         [Description("Özel Fiş")]
-        ST_CUSTOM_RCPT = (int)7,     // Ozel fis
+        ST_CUSTOM_RCPT = 7,     // Ozel fis
         [Description("Servis")]
-        ST_IN_SERVICE = (int)8,      // Servis
+        ST_IN_SERVICE = 8,      // Servis
         [Description("Servis Gerekli")]
-        ST_SRV_REQUIRED = (int)9,    // OKC servise ihtiyac duydu
+        ST_SRV_REQUIRED = 9,    // OKC servise ihtiyac duydu
         [Description("Giriş")]
-        ST_LOGIN = (int)10,        // Login
+        ST_LOGIN = 10,        // Login
         [Description("Yazarkasa Mali Değil")]
-        ST_NONFISCAL = (int)11,     // OKC mali değil
+        ST_NONFISCAL = 11,     // OKC mali değil
         [Description("Iptali Beklenen Belge")]
-        ST_ON_PWR_RCOVR = (int)12,  // Iptali beklenen belge var
+        ST_ON_PWR_RCOVR = 12,  // Iptali beklenen belge var
         [Description("Fatura")]
-        ST_INVOICE = (int)13,       // Fatura
+        ST_INVOICE = 13,       // Fatura
         [Description("Onaylama Bekleniyor")]
-        ST_CONFIRM_REQUIRED = (int)14,      // Dokumun onaylanmasi gerekmektedir
+        ST_CONFIRM_REQUIRED = 14,      // Dokumun onaylanmasi gerekmektedir
         /// <summary>
         /// At 999 it sits well outside 1 to 14, so it cannot clash with a real status.
         /// </summary>

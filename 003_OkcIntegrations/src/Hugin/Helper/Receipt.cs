@@ -226,7 +226,7 @@ namespace Hugin.Helper
             // the four values keep the two kinds apart.
             int type = indr.YuzdeIndirim ? 3 : 2;
             // Casting Oran to int drops any fractional part of the rate; 12.5 becomes 12.
-            return CPResponse.GetErrorCode(bridge.Printer.PrintAdjustment(type, (decimal)indr.Tutar, (int)indr.Oran));
+            return CPResponse.GetErrorCode(bridge.Printer.PrintAdjustment(type, indr.Tutar, (int)indr.Oran));
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace Hugin.Helper
         {
             int type = art.YuzdeArtirim ? 1 : 0;
             // The same truncation applies here: a rate of 7.9 is sent as 7.
-            return CPResponse.GetErrorCode(bridge.Printer.PrintAdjustment(type, (decimal)art.Tutar, (int)art.Oran));
+            return CPResponse.GetErrorCode(bridge.Printer.PrintAdjustment(type, art.Tutar, (int)art.Oran));
         }
         /// <summary>
         /// Z Raporu Yazdırır.
