@@ -178,8 +178,7 @@ namespace Common.Tools
         {
             try
             {
-                Guid yeniGuid = new Guid(value);
-                return yeniGuid;
+                return new Guid(value);
             }
             catch (Exception)
             {

@@ -79,14 +79,12 @@ namespace Common.Tools
         public static SqlResult<int> ExecuteWithResult(SQLiteCommand komut)
         {
             SqlResult<int>result = new SqlResult<int>(-1);
-            int iResult = -1;
             try
             {
                 Baglan();
                 komut.Connection = Cnn;
                 komut.ExecuteNonQuery();
-                iResult = 0;
-                result = new SqlResult<int>(iResult);
+                result = new SqlResult<int>(0);
             }
             catch (Exception ex)
             {
@@ -97,16 +95,13 @@ namespace Common.Tools
         public static SqlResult<int> ExecuteReturnIdentity(SQLiteCommand komut)
         {
             SqlResult<int> result = new SqlResult<int>("Hata Oldu");
-            int iResult = -1;
             try
             {
                 Baglan();
                 komut.Connection = Cnn;
                 // For getting identity. 
                 komut.CommandText += ";\nselect last_insert_rowid()";
-                object o = komut.ExecuteScalar();
-                iResult = Convert.ToInt32(o);
-                result = new SqlResult<int>(iResult);
+                result = new SqlResult<int>(Convert.ToInt32(komut.ExecuteScalar()));
             }
             catch (Exception ex)
             {

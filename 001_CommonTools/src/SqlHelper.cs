@@ -408,8 +408,7 @@ namespace Common.Tools
 
         public static DataTable Yakitlar()
         {
-            DataTable tbl = DataTablosu("SELECT RID,PRODUCTNAME,ACCCODE,ERPCODE,NUMBER,VATRATE FROM PRODUCTS");
-            return tbl;
+            return DataTablosu("SELECT RID,PRODUCTNAME,ACCCODE,ERPCODE,NUMBER,VATRATE FROM PRODUCTS");
         }
 
         public static DataTable ParamsDeneme(string format, params object[] args)

@@ -38,9 +38,7 @@ namespace Common.Tools
 
                 using (Bitmap yazilan = barcodewriter.Write(value))
                 {
-                    Bitmap BitmapSurface = new Bitmap(yazilan);
-
-                    return BitmapSurface;
+                    return new Bitmap(yazilan);
                 }
             }
             catch

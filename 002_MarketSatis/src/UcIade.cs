@@ -93,8 +93,7 @@ namespace MarketSatis
         {
             // Characters 7–8 form the whole part and 9–11 the fraction. For example
             // "2712345012500" gives "01.250", which is 1.25.
-            string s1 = string.Format("{0}.{1}", barkod.Substring(7, 2), barkod.Substring(9, 3));
-            return s1.ToDouble();
+            return string.Format("{0}.{1}", barkod.Substring(7, 2), barkod.Substring(9, 3)).ToDouble();
         }
 
         void DgSepetRefresh()
