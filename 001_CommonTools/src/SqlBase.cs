@@ -131,7 +131,6 @@ namespace Common.Tools
             {
                 [typeof(string)] = SqlDbType.VarChar,
                 [typeof(Int32)] = SqlDbType.Int,
-                [typeof(Int32)] = SqlDbType.Int,
                 [typeof(Boolean)] = SqlDbType.Bit,
                 [typeof(DateTime)] = SqlDbType.DateTime,
                 [typeof(double)] = SqlDbType.Float,

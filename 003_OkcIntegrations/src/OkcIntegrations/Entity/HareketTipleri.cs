@@ -3,7 +3,8 @@ namespace OkcIntegrations.Entity
     public enum HareketTipleri
     {
         /// <summary>
-        /// Satis is 0 here but 1 in KalemTipleri, so cast between them with care.
+        /// Iptal is 1 and Iade 2 here, the other way round in KalemTipleri, so cast between them
+        /// with care.
         /// </summary>
         Satis,Iptal,Iade
     }
