@@ -32,7 +32,7 @@ namespace MarketSatis
         private RichTextBox RTxtAciklama;
         private TxtPara TxtTutar;
         private Label label1;
-        private Label LblRafMik;
+        private Label LblTutar;
 
         // NOT: Aşağıdaki yordam WinForms Tasarımcısı için gerekli
         // Modifiye etmek için WinForms Tasarımcısını kullanın.
@@ -48,7 +48,7 @@ namespace MarketSatis
             BtnKaydet = new Button();
             GrupHarcamaBilgisi = new GroupBox();
             label1 = new Label();
-            LblRafMik = new Label();
+            LblTutar = new Label();
             RTxtAciklama = new RichTextBox();
             TxtTutar = new TxtPara();
             GrupIslemlerList.SuspendLayout();
@@ -130,7 +130,7 @@ namespace MarketSatis
             // 
             GrupHarcamaBilgisi.Controls.Add(BtnKaydet);
             GrupHarcamaBilgisi.Controls.Add(label1);
-            GrupHarcamaBilgisi.Controls.Add(LblRafMik);
+            GrupHarcamaBilgisi.Controls.Add(LblTutar);
             GrupHarcamaBilgisi.Controls.Add(RTxtAciklama);
             GrupHarcamaBilgisi.Controls.Add(TxtTutar);
             GrupHarcamaBilgisi.Location = new Point(3, 3);
@@ -154,19 +154,19 @@ namespace MarketSatis
             label1.Text = "Açıklama";
             label1.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // LblRafMik
+            // LblTutar
             // 
-            LblRafMik.BorderStyle = BorderStyle.FixedSingle;
-            LblRafMik.Font = new Font("Consolas", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 162);
-            LblRafMik.ForeColor = Color.FromArgb(192, 0, 0);
-            LblRafMik.Location = new Point(16, 21);
-            LblRafMik.Margin = new Padding(0, 2, 0, 0);
-            LblRafMik.Name = "LblRafMik";
-            LblRafMik.Padding = new Padding(4, 0, 0, 0);
-            LblRafMik.Size = new Size(93, 24);
-            LblRafMik.TabIndex = 229;
-            LblRafMik.Text = "Tutar";
-            LblRafMik.TextAlign = ContentAlignment.MiddleLeft;
+            LblTutar.BorderStyle = BorderStyle.FixedSingle;
+            LblTutar.Font = new Font("Consolas", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 162);
+            LblTutar.ForeColor = Color.FromArgb(192, 0, 0);
+            LblTutar.Location = new Point(16, 21);
+            LblTutar.Margin = new Padding(0, 2, 0, 0);
+            LblTutar.Name = "LblTutar";
+            LblTutar.Padding = new Padding(4, 0, 0, 0);
+            LblTutar.Size = new Size(93, 24);
+            LblTutar.TabIndex = 229;
+            LblTutar.Text = "Tutar";
+            LblTutar.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // RTxtAciklama
             // 
